@@ -540,6 +540,7 @@ private void processBoost() {
     }
     clsXY xyDest = clsXY.getSum(u.getXYCenter(), iDistX, iDistY);
     u.startBoost();
+    timerMove.Enabled = true;
 }
 
 private void processKeyDownMove(int moveDistX, int moveDistY) {

@@ -108,7 +108,7 @@ namespace LocksNRocks {
         #endregion
 
         private PictureBox picIcon;
-        private Label lblDialog;
+        protected Label lblDialog;
         private Panel pnlButtons;
         private Button btnNo;
         private Button btnYes;
