@@ -143,7 +143,7 @@ namespace LocksNRocks
             this.grpDebugLoc.Controls.Add(this.rtbLocationInfo);
             this.grpDebugLoc.Location = new System.Drawing.Point(316, 26);
             this.grpDebugLoc.Name = "grpDebugLoc";
-            this.grpDebugLoc.Size = new System.Drawing.Size(380, 90);
+            this.grpDebugLoc.Size = new System.Drawing.Size(400, 90);
             this.grpDebugLoc.TabIndex = 8;
             this.grpDebugLoc.TabStop = false;
             this.grpDebugLoc.Text = "Location / Position";
@@ -153,7 +153,7 @@ namespace LocksNRocks
             this.rtbLocationInfo.Location = new System.Drawing.Point(8, 18);
             this.rtbLocationInfo.Name = "rtbLocationInfo";
             this.rtbLocationInfo.ReadOnly = true;
-            this.rtbLocationInfo.Size = new System.Drawing.Size(364, 28);
+            this.rtbLocationInfo.Size = new System.Drawing.Size(384, 28);
             this.rtbLocationInfo.TabIndex = 0;
             this.rtbLocationInfo.TabStop = false;
             this.rtbLocationInfo.Text = "";
@@ -163,7 +163,7 @@ namespace LocksNRocks
             this.rtbPositionInfo.Location = new System.Drawing.Point(8, 52);
             this.rtbPositionInfo.Name = "rtbPositionInfo";
             this.rtbPositionInfo.ReadOnly = true;
-            this.rtbPositionInfo.Size = new System.Drawing.Size(364, 28);
+            this.rtbPositionInfo.Size = new System.Drawing.Size(384, 28);
             this.rtbPositionInfo.TabIndex = 1;
             this.rtbPositionInfo.TabStop = false;
             this.rtbPositionInfo.Text = "";

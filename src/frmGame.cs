@@ -53,12 +53,12 @@ namespace LocksNRocks
 
         public void InitPhase3()
         {
-            io = new clsIO(isLevelSelect, world, menu, this, lblItmKeys, lblItmBombs, lblDebug, grpDebugLoc, rtbLocationInfo, rtbPositionInfo, fontSizeDefault);
+            world.goToLevel(level);
         }
 
         public void InitPhase4()
         {
-            world.goToLevel(level);
+            io = new clsIO(isLevelSelect, world, menu, this, lblItmKeys, lblItmBombs, lblDebug, grpDebugLoc, rtbLocationInfo, rtbPositionInfo, fontSizeDefault);
         }
 
         public void InitPhaseFinish()

@@ -8,7 +8,7 @@ namespace LocksNRocks
     {
         private const int WINDOW_WIDTH = 312;
         private const int WINDOW_HEIGHT = 402;
-        private const int DEBUG_PANEL_WIDTH = 400;
+        private const int DEBUG_PANEL_WIDTH = 420;
         private const int TITLE_HEIGHT = 24;
 
         // -----------------

@@ -160,7 +160,7 @@ namespace LocksNRocks
 			setTileQuadrupleInRow(4, 1, 3, 7, 9, clsTile.Type.WallFull, imgBlockBlack);
 			setTileQuadrupleInRow(5, 1, 3, 7, 9, clsTile.Type.WallFull, imgBlockBlack);
 			setTileQuadrupleInRow(6, 1, 3, 7, 9, clsTile.Type.WallFull, imgBlockBlack);
-			setTileRowExceptPair(7, 2, 8, clsTile.Type.WallFull, imgBlockBlack);
+			setTileRowExceptTriple(7, 2, 5, 8, clsTile.Type.WallFull, imgBlockBlack);
 			setTilePairInRow(8, 1, 9, clsTile.Type.WallFull, imgBlockBlack);
 			setTileRow(9, clsTile.Type.WallFull, imgBlockBlack);
 			setTile(5, 8, clsTile.Type.JumpPadN, imgJumpPadN);
