@@ -36,7 +36,7 @@ namespace LocksNRocks
         // -------------
         // Public Static
         // -------------
-        public static Image getImgMove(int rotation)
+        private static Image getImgMove(int rotation)
         {
             return stcImages.getImage("images/u/uMove" + getRotationName(rotation) + ".png");
         }

@@ -100,8 +100,7 @@ namespace LocksNRocks
             // 
             // lblEndScreen
             // 
-            this.lblEndScreen.BackColor = System.Drawing.Color.Black;
-            this.lblEndScreen.ForeColor = System.Drawing.Color.White;
+            this.lblEndScreen.BackColor = System.Drawing.Color.WhiteSmoke;
             this.lblEndScreen.Location = new System.Drawing.Point(10, 48);
             this.lblEndScreen.Name = "lblEndScreen";
             this.lblEndScreen.Size = new System.Drawing.Size(292, 292);

@@ -11,10 +11,6 @@ namespace LocksNRocks
         private bool formMoving;
         private Point ptMoveStart;
 
-        public frmWindow() : this(false)
-        {
-        }
-
         public frmWindow(bool isDialog)
         {
             InitializeComponent();
@@ -58,12 +54,6 @@ namespace LocksNRocks
         {
             base.OnTextChanged(e);
             lblTitle.Text = Text;
-        }
-
-        protected override void OnResize(EventArgs e)
-        {
-            base.OnResize(e);
-            vertAlignTitle();
         }
 
         /* The control box's close does what Escape does in this window */

@@ -63,6 +63,7 @@ namespace LocksNRocks.Tests
                 Assert.Equal("W01", g.world.getScreenCoords());
                 g.play("A");
                 Assert.True(g.game.Controls.Find("lblEndScreen", true)[0].Visible);
+                Assert.Contains("completed all 10 levels", Game.text(g.game, "lblEndScreen"));
                 Game.waitFor(() => Game.text(g.game, "lblInfo") == "Press ENTER to return to the menu.", "the end screen's info line");
                 Game.press(g.game, Keys.Enter);
                 Assert.True(g.game.IsDisposed);
