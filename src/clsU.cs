@@ -36,10 +36,6 @@ namespace LocksNRocks
         // -------------
         // Public Static
         // -------------
-        private static Image getImgMove(int rotation)
-        {
-            return stcImages.getImage("images/u/uMove" + getRotationName(rotation) + ".png");
-        }
         public static Image getImgStand(int rotation)
         {
             return stcImages.getImage("images/u/uStand" + getRotationName(rotation) + ".png");
@@ -149,6 +145,10 @@ namespace LocksNRocks
         // -----------------
         // Private
         // -----------------
+        private static Image getImgMove(int rotation)
+        {
+            return stcImages.getImage("images/u/uMove" + getRotationName(rotation) + ".png");
+        }
         private static string getRotationName(int rotation)
         {
             switch (rotation)
