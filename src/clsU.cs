@@ -8,8 +8,8 @@ namespace LocksNRocks
     {
         private const int WIDTH = 24;
         private const int HEIGHT = 24;
-        private const int STEP_WALK = 4;
-        private const int STEP_RUN = 8;
+        private const int STEP_WALK = 8;
+        private const int STEP_RUN = 16;
         private const int STEP_BOOST = 8;
         private const int BOOST_TILES = 3;
 

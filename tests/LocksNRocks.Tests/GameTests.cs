@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -23,8 +25,13 @@ namespace LocksNRocks.Tests
                 Assert.Equal("Keys: 0", Game.text(g.game, "lblItmKeys"));
                 Assert.Equal("Bombs: 0", Game.text(g.game, "lblItmBombs"));
                 assertAt(g, 3, 5);
-                g.play("U");
+                TextWriter stderr = Console.Error;
+                StringWriter err = new StringWriter();
+                Console.SetError(err);
+                g.play("L U R");
                 Game.waitFor(() => Game.text(g.game, "lblInfo") == "Press SPACEBAR to pick up the Key.", "the info line");
+                Console.SetError(stderr);
+                Assert.Equal("", err.ToString());
                 g.play("A");
                 Assert.Equal("Keys: 1", Game.text(g.game, "lblItmKeys"));
                 Assert.Equal(clsTile.Type.Basic, g.env.getTile(2, 5).getType());
