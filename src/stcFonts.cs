@@ -44,6 +44,7 @@ namespace LocksNRocks
         private static bool isTextFitting(string text, Font font, Size max)
         {
             Size size = TextRenderer.MeasureText(text, font);
+            size.Height = Math.Max(size.Height, font.Height); // an empty text measures 0 but still takes a line
             font.Dispose();
             return size.Width <= max.Width && size.Height <= max.Height;
         }

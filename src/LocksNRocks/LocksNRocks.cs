@@ -7,6 +7,7 @@ namespace LocksNRocks
 	{
 		private int x;
 		private int y;
+		private static Random r = new Random(); // one generator: ones made close together share a time seed
 
 		public clsXY()
 		{
@@ -98,7 +99,6 @@ namespace LocksNRocks
 			int maxY)
 		{
 			clsXY returnValue = new clsXY();
-			Random r = new Random();
 
 			returnValue.setX(r.Next(maxX));
 			returnValue.setY(r.Next(maxY));

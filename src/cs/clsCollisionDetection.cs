@@ -26,6 +26,13 @@ namespace LocksNRocks {
                 return true;
             }
 
+            // crossed: each spans the other one way, and neither holds a corner of the other
+            if (((L2 >= L1) && (R2 <= R1) && (T1 >= T2) && (B1 <= B2)) ||
+                ((L1 >= L2) && (R1 <= R2) && (T2 >= T1) && (B2 <= B1))) {
+
+                return true;
+            }
+
             return false;
         }
 

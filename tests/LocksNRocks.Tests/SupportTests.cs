@@ -19,6 +19,8 @@ namespace LocksNRocks.Tests
                 || TextRenderer.MeasureText(text, stcFonts.deriveFont(label.Font, size + 0.25f)).Height > max.Height);
             stcFonts.resizeLabelFontToMax(label, text + text, max);
             Assert.True(label.Font.Size < size);
+            System.Threading.Tasks.Task empty = System.Threading.Tasks.Task.Run(() => stcFonts.resizeLabelFontToMax(label, "", max));
+            Assert.True(empty.Wait(10000) && label.Font.Height <= max.Height);
         }
 
         [Fact]
@@ -54,6 +56,8 @@ namespace LocksNRocks.Tests
             Assert.True(!env.hitTestTileWalls(tl) && env.hitTestTileWalls(br));
             tile.set(clsTile.Type.WallQuarterTL, null);
             Assert.True(env.hitTestTileWalls(tl) && !env.hitTestTileWalls(br));
+            tile.set(clsTile.Type.WallHalfL, null);
+            Assert.True(env.hitTestTileWalls(new Rectangle(tile.getRectangle().Left - 4, tile.getRectangle().Top + 8, 24, 4)));
             tile.set(clsTile.Type.WallLock, null);
             Assert.True(env.hitTestTileWalls(br));
             tile.clr();
