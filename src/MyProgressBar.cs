@@ -12,7 +12,7 @@ namespace WindowsControlLibrary1
         private System.Windows.Forms.Label lblBG;
         private System.Windows.Forms.Label lblPG;
 
-        private int p; // progress in percent
+        private int progressPct; // progress in percent
         private int widthCurrent; // width of progress label
         private int widthMin;
         private int widthMax;
@@ -90,19 +90,19 @@ namespace WindowsControlLibrary1
             setBackGround();
             setForeGround();
             setSize();
-            setProgress(p);
+            setProgress(progressPct);
         }//Constructor
 
         public void resetProgress()
         {
-            p = 0;
-            setProgress(p);
+            progressPct = 0;
+            setProgress(progressPct);
         }
 
 
         public int getProgressPct()
         {
-            return p;
+            return progressPct;
         }
 
 
@@ -116,8 +116,8 @@ namespace WindowsControlLibrary1
             {
                 pct = 100;
             }
-            p = pct;
-            double dPct = ((double)p) / 100;
+            progressPct = pct;
+            double dPct = ((double)progressPct) / 100;
             widthCurrent = (int)(dPct * widthMax);
             lblPG.Width = widthCurrent;
         }

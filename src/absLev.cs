@@ -22,7 +22,7 @@ namespace LocksNRocks {
         public abstract void loadScreen(string screenCoords);
         public abstract void initStartPosition(clsU u);
         public abstract void pickupItem(string screenCoords, int row, int col);
-        public abstract void unlockLock(string screenCooords, int row, int col);
+        public abstract void unlockLock(string screenCoords, int row, int col);
 
         /////////////////////////////////////////////////////////////////////////////
         //             Helper Methods

@@ -269,14 +269,14 @@ public void updateDebugPositionInfo() {
     string slY               = u.getYCenter().ToString();
     string slXGrid           = u.getSGridI().ToString();
     string slYGrid           = u.getSGridJ().ToString();
-    string slXCustRoundedDbl = u.getTileRow().ToString();
-    string slYCustRoundedDbl = u.getTileCol().ToString();
+    string slTileRow         = u.getTileRow().ToString();
+    string slTileCol         = u.getTileCol().ToString();
     rtbPositionInfo.Text = "X: "          + slX +
                            "\tY: "        + slY +
                            "\tI: " + slXGrid +
                            "\tJ: " + slYGrid +
-                           "\tR: " + slXCustRoundedDbl +
-                           "\tC: " + slYCustRoundedDbl;
+                           "\tR: " + slTileRow +
+                           "\tC: " + slTileCol;
 }
 
 public void updateItems() {

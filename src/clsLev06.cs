@@ -67,7 +67,7 @@ namespace LocksNRocks
                     clsError.unexpectedEvent
                         (
                             "Unknown screenCoords=\"" + screenCoords + "\"",
-                            "clsLev05",
+                            "clsLev06",
                             "public void destroyRock(string screenCoords, int row, int col)"
                         );
                     break;
@@ -113,7 +113,7 @@ namespace LocksNRocks
                     clsError.unexpectedEvent
                         (
                             "Unknown screenCoords=\"" + screenCoords + "\"",
-                            "clsLev05",
+                            "clsLev06",
                             "public void loadScreen(string screenCoords)"
                         );
                     break;
@@ -141,7 +141,7 @@ namespace LocksNRocks
                     clsError.unexpectedEvent
                         (
                             "Unknown screenCoords=\"" + screenCoords + "\"",
-                            "clsLev05",
+                            "clsLev06",
                             "public void pickupItem(string screenCoords, int row, int col)"
                         );
                     break;
@@ -162,7 +162,7 @@ namespace LocksNRocks
                     clsError.unexpectedEvent
                         (
                             "Unknown screenCoords=\"" + screenCoords + "\"",
-                            "clsLev05",
+                            "clsLev06",
                             "public void unlockLock(string screenCoords, int row, int col)"
                         );
                     break;

@@ -76,7 +76,7 @@ namespace LocksNRocks
                     clsError.unexpectedEvent
                         (
                             "Unknown screenCoords=\"" + screenCoords + "\"",
-                            "clsLev06",
+                            "clsLev07",
                             "public void destroyRock(string screenCoords, int row, int col)"
                         );
                     break;
@@ -134,7 +134,7 @@ namespace LocksNRocks
                     clsError.unexpectedEvent
                         (
                             "Unknown screenCoords=\"" + screenCoords + "\"",
-                            "clsLev06",
+                            "clsLev07",
                             "public void loadScreen(string screenCoords)"
                         );
                     break;
@@ -162,7 +162,7 @@ namespace LocksNRocks
                     clsError.unexpectedEvent
                         (
                             "Unknown screenCoords=\"" + screenCoords + "\"",
-                            "clsLev06",
+                            "clsLev07",
                             "public void pickupItem(string screenCoords, int row, int col)"
                         );
                     break;
@@ -187,7 +187,7 @@ namespace LocksNRocks
                     clsError.unexpectedEvent
                         (
                             "Unknown screenCoords=\"" + screenCoords + "\"",
-                            "clsLev06",
+                            "clsLev07",
                             "public void unlockLock(string screenCoords, int row, int col)"
                         );
                     break;
