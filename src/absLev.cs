@@ -32,16 +32,16 @@ namespace LocksNRocks {
         }
 
         public void setTileAll(clsTile.Type type, Image image) {
-            for (int row = 1; row <= 9; row++) {
-                for (int col = 1; col <= 9; col++) {
+            for (int row = clsEnv.MIN_TILE_ROW; row <= clsEnv.MAX_TILE_ROW; row++) {
+                for (int col = clsEnv.MIN_TILE_COL; col <= clsEnv.MAX_TILE_COL; col++) {
                     env.getTile(row, col).set(type, image);
                 }
             }
         }
 
         public void setTileAsGoal(int row, int col) {
-            if ((row - 1 >= 1) && (row+1<= 9) &&
-                (col - 1 >= 1) && (col + 1 <= 9)) {
+            if ((row - 1 >= clsEnv.MIN_TILE_ROW) && (row + 1 <= clsEnv.MAX_TILE_ROW) &&
+                (col - 1 >= clsEnv.MIN_TILE_COL) && (col + 1 <= clsEnv.MAX_TILE_COL)) {
                 Image goal = stcImages.getImage("images/tiles/goal.png");
                 Image goalLeft = stcImages.getImage("images/tiles/goal_left.png");
                 Image goalRight = stcImages.getImage("images/tiles/goal_right.png");
@@ -66,14 +66,14 @@ namespace LocksNRocks {
 
 
         public void setTileRow(int row, clsTile.Type type, Image image) {
-            for (int col = 1; col <= 9; col++) {
+            for (int col = clsEnv.MIN_TILE_COL; col <= clsEnv.MAX_TILE_COL; col++) {
                 env.getTile(row, col).set(type, image);
             }
         }
 
         public void setTileRowExceptPair(int row, int exceptCol1, int exceptCol2, 
                                     clsTile.Type type, Image image) {
-            for (int col = 1; col <= 9; col++) {
+            for (int col = clsEnv.MIN_TILE_COL; col <= clsEnv.MAX_TILE_COL; col++) {
                 if ((col != exceptCol1) && (col != exceptCol2)) {
                     env.getTile(row, col).set(type, image);
                 }
@@ -84,7 +84,7 @@ namespace LocksNRocks {
                                           int exceptCol1, int exceptCol2, 
                                           int exceptCol3, int exceptCol4,
                                           clsTile.Type type, Image image) {
-            for (int col = 1; col <= 9; col++) {
+            for (int col = clsEnv.MIN_TILE_COL; col <= clsEnv.MAX_TILE_COL; col++) {
                 if ((col != exceptCol1) && (col != exceptCol2) &&
                     (col != exceptCol3) && (col != exceptCol4)) {
                     env.getTile(row, col).set(type, image);
@@ -94,7 +94,7 @@ namespace LocksNRocks {
 
         public void setTileRowExceptSingle(int row, int exceptCol, 
                                            clsTile.Type type, Image image) {
-            for (int col = 1; col <= 9; col++) {
+            for (int col = clsEnv.MIN_TILE_COL; col <= clsEnv.MAX_TILE_COL; col++) {
                 if (col != exceptCol) {
                     env.getTile(row, col).set(type, image);
                 }
@@ -104,7 +104,7 @@ namespace LocksNRocks {
         public void setTileRowExceptTriple(int row, 
                                          int exceptCol1, int exceptCol2, int exceptCol3, 
                                          clsTile.Type type, Image image) {
-            for (int col = 1; col <= 9; col++) {
+            for (int col = clsEnv.MIN_TILE_COL; col <= clsEnv.MAX_TILE_COL; col++) {
                 if ((col != exceptCol1) && (col != exceptCol2) && (col != exceptCol3)) {
                     env.getTile(row, col).set(type, image);
                 }
@@ -140,7 +140,7 @@ namespace LocksNRocks {
         }
 
         public void setTileCol(int col, clsTile.Type type, Image image) {
-            for (int row = 1; row <= 9; row++) {
+            for (int row = clsEnv.MIN_TILE_ROW; row <= clsEnv.MAX_TILE_ROW; row++) {
                     env.getTile(row, col).set(type, image);
                 }
         }

@@ -50,9 +50,9 @@ namespace LocksNRocks
             panelBorder.BackColor = Color.Black;
             
             panel.SuspendLayout();
-            for (int r = 1; r <= 9; r++)
+            for (int r = MIN_TILE_ROW; r <= MAX_TILE_ROW; r++)
             {
-                for (int c = 1; c <= 9; c++)
+                for (int c = MIN_TILE_COL; c <= MAX_TILE_COL; c++)
                 {
                     picBoxTile[r, c] = new PictureBox();
                     addControl(picBoxTile[r, c]);
@@ -172,9 +172,9 @@ namespace LocksNRocks
         }
         public void clrAllTiles()
         {
-            for (int r = 1; r <= 9; r++)
+            for (int r = MIN_TILE_ROW; r <= MAX_TILE_ROW; r++)
             {
-                for (int c = 1; c <= 9; c++)
+                for (int c = MIN_TILE_COL; c <= MAX_TILE_COL; c++)
                 {
                     tile[r, c].clr();
                 }
@@ -302,9 +302,9 @@ namespace LocksNRocks
         }
         public bool hitTestTileWalls(Rectangle rect)
         {
-            for (int r = 1; r <= 9; r++)
+            for (int r = MIN_TILE_ROW; r <= MAX_TILE_ROW; r++)
             {
-                for (int c = 1; c <= 9; c++)
+                for (int c = MIN_TILE_COL; c <= MAX_TILE_COL; c++)
                 {
                     if (hitTestTileWall(tile[r, c], rect)) { return true; }
                 }
@@ -394,9 +394,9 @@ namespace LocksNRocks
         }
         public bool withinRangeTestWallLocks(Rectangle rect, int rotation)   // rotation of the locker or rock or wrencher
         {
-            for (int r = 1; r <= 9; r++)
+            for (int r = MIN_TILE_ROW; r <= MAX_TILE_ROW; r++)
             {
-                for (int c = 1; c <= 9; c++)
+                for (int c = MIN_TILE_COL; c <= MAX_TILE_COL; c++)
                 {
                     if (tile[r, c].getType() == clsTile.Type.WallLock)
                     {
@@ -409,9 +409,9 @@ namespace LocksNRocks
         }
         public bool withinRangeTestWallRocks(Rectangle rect)
         {
-            for (int r = 1; r <= 9; r++)
+            for (int r = MIN_TILE_ROW; r <= MAX_TILE_ROW; r++)
             {
-                for (int c = 1; c <= 9; c++)
+                for (int c = MIN_TILE_COL; c <= MAX_TILE_COL; c++)
                 {
                     if (tile[r, c].getType() == clsTile.Type.WallRock)
                     {
@@ -424,9 +424,9 @@ namespace LocksNRocks
         }
         public bool withinTestBoosts(Rectangle rect)
         {
-            for (int r = 1; r <= 9; r++)
+            for (int r = MIN_TILE_ROW; r <= MAX_TILE_ROW; r++)
             {
-                for (int c = 1; c <= 9; c++)
+                for (int c = MIN_TILE_COL; c <= MAX_TILE_COL; c++)
                 {
                     if (clsTile.isTypeBoost(tile[r, c].getType()))
                     {
@@ -439,9 +439,9 @@ namespace LocksNRocks
         }
         public bool withinTestJumpPads(Rectangle rect)
         {
-            for (int r = 1; r <= 9; r++)
+            for (int r = MIN_TILE_ROW; r <= MAX_TILE_ROW; r++)
             {
-                for (int c = 1; c <= 9; c++)
+                for (int c = MIN_TILE_COL; c <= MAX_TILE_COL; c++)
                 {
                     if (clsTile.isTypeJumpPad(tile[r, c].getType()))
                     {
@@ -454,9 +454,9 @@ namespace LocksNRocks
         }
         public bool withinTestGoal(Rectangle rect)
         {
-            for (int r = 1; r <= 9; r++)
+            for (int r = MIN_TILE_ROW; r <= MAX_TILE_ROW; r++)
             {
-                for (int c = 1; c <= 9; c++)
+                for (int c = MIN_TILE_COL; c <= MAX_TILE_COL; c++)
                 {
                     if (tile[r, c].getType() == clsTile.Type.Goal)
                     {
@@ -469,9 +469,9 @@ namespace LocksNRocks
         }
         public bool withinTestTileItems(Rectangle rect)
         {
-            for (int r = 1; r <= 9; r++)
+            for (int r = MIN_TILE_ROW; r <= MAX_TILE_ROW; r++)
             {
-                for (int c = 1; c <= 9; c++)
+                for (int c = MIN_TILE_COL; c <= MAX_TILE_COL; c++)
                 {
                     clsTile.Type type = tile[r, c].getType();
                     if (clsTile.isTypeItem(type))
@@ -526,9 +526,9 @@ namespace LocksNRocks
         }
         private void initTilePositions()
         {
-            for (int r = 1; r <= 9; r++)
+            for (int r = MIN_TILE_ROW; r <= MAX_TILE_ROW; r++)
             {
-                for (int c = 1; c <= 9; c++)
+                for (int c = MIN_TILE_COL; c <= MAX_TILE_COL; c++)
                 {
                     clsXY.setComponentCenter(tile[r, c].getPictureBox(), getTileXYCenter(r, c));
                 }

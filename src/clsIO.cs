@@ -78,11 +78,11 @@ public clsIO(bool _isLevelSelect,
     fontSizeDefault = _fontSizeDefault;
     timerMove.Interval = 5;
     timerMove.Tick += timerMove_Tick;
-    timerLoadJumpPad.Interval = 1;
+    timerLoadJumpPad.Interval = TIMER_LOADED_INTERVAL;
     timerLoadJumpPad.Tick += timerLoadJumpPad_Tick;
-    timerLoadNextLevel.Interval = 1;
+    timerLoadNextLevel.Interval = TIMER_LOADED_INTERVAL;
     timerLoadNextLevel.Tick += timerLoadNextLevel_Tick;
-    timerLoadMoveOffScreen.Interval = 1;
+    timerLoadMoveOffScreen.Interval = TIMER_LOADED_INTERVAL;
     timerLoadMoveOffScreen.Tick += timerLoadMoveOffScreen_Tick;
     menuForm = _menuForm;
     gameForm = _gameForm;
@@ -142,19 +142,19 @@ public void checkBoosts() {
 
     switch (TileTypeThis) {
     case clsTile.Type.BoostE:
-        u.setRotation(0);
+        u.setRotation(clsEnv.ROT_E);
         processBoost();
         return;
     case clsTile.Type.BoostN:
-        u.setRotation(-90);
+        u.setRotation(clsEnv.ROT_N);
         processBoost();
         return;
     case clsTile.Type.BoostS:
-        u.setRotation(90);
+        u.setRotation(clsEnv.ROT_S);
         processBoost();
         return;
     case clsTile.Type.BoostW:
-        u.setRotation(180);
+        u.setRotation(clsEnv.ROT_W);
         processBoost();
         return;
     default:
@@ -333,7 +333,7 @@ private void processKeyDownArrow(Keys key) {
 
                 if (u.isMoving()) setMoveQ(MoveQueue.MoveUp);
                 else {
-                    u.setRotation(-90);
+                    u.setRotation(clsEnv.ROT_N);
                     processKeyDownMove(0, -8);
                 }
             }
@@ -353,7 +353,7 @@ private void processKeyDownArrow(Keys key) {
 
                 if (u.isMoving()) setMoveQ(MoveQueue.MoveDown);
                 else {
-                    u.setRotation(90);
+                    u.setRotation(clsEnv.ROT_S);
                     processKeyDownMove(0, 8);
                 }
             }
@@ -373,7 +373,7 @@ private void processKeyDownArrow(Keys key) {
 
                 if (u.isMoving()) setMoveQ(MoveQueue.MoveLeft);
                 else {
-                    u.setRotation(180);
+                    u.setRotation(clsEnv.ROT_W);
                     processKeyDownMove(-8, 0);
                 }
             }
@@ -393,7 +393,7 @@ private void processKeyDownArrow(Keys key) {
 
                 if (u.isMoving()) setMoveQ(MoveQueue.MoveRight);
                 else {
-                    u.setRotation(0);
+                    u.setRotation(clsEnv.ROT_E);
                     processKeyDownMove(8, 0);
                 }
             }
@@ -428,19 +428,19 @@ private void processActionKey() {
         u.consumeKey();
         int iRUnlock = 0, iCUnlock = 0;
         switch (iURot) {
-        case -90:
+        case clsEnv.ROT_N:
             iRUnlock = iTileRow - 1;
             iCUnlock = iTileCol;
             break;
-        case 0:
+        case clsEnv.ROT_E:
             iRUnlock = iTileRow;
             iCUnlock = iTileCol + 1;
             break;
-        case 90:
+        case clsEnv.ROT_S:
             iRUnlock = iTileRow + 1;
             iCUnlock = iTileCol;
             break;
-        case 180:
+        case clsEnv.ROT_W:
             iRUnlock = iTileRow;
             iCUnlock = iTileCol - 1;
             break;
@@ -454,28 +454,28 @@ private void processActionKey() {
     }
     else if ((u.getQtyBombs() > 0) && env.withinRangeTestWallRocks(DrUCollRect)) {
         u.consumeBomb();
-        if (iTileCol - 1 >= 1) {
+        if (iTileCol - 1 >= clsEnv.MIN_TILE_COL) {
             clsTile TileTest = env.getTile(iTileRow, iTileCol - 1);
             if (TileTest.getType() == clsTile.Type.WallRock) {
                 world.destroyRock(iTileRow, iTileCol - 1);
                 TileTest.clr();
             }
         }
-        if (iTileCol + 1 <= 9) {
+        if (iTileCol + 1 <= clsEnv.MAX_TILE_COL) {
             clsTile TileTest = env.getTile(iTileRow, iTileCol+1);
             if (TileTest.getType() == clsTile.Type.WallRock) {
                 world.destroyRock(iTileRow, iTileCol+1);
                 TileTest.clr();
             }
         }
-        if (iTileRow - 1 >= 1) {
+        if (iTileRow - 1 >= clsEnv.MIN_TILE_ROW) {
             clsTile TileTest = env.getTile(iTileRow - 1, iTileCol);
             if (TileTest.getType() == clsTile.Type.WallRock) {
                 world.destroyRock(iTileRow - 1, iTileCol);
                 TileTest.clr();
             }
         }
-        if (iTileRow + 1 <= 9) {
+        if (iTileRow + 1 <= clsEnv.MAX_TILE_ROW) {
             clsTile TileTest = env.getTile(iTileRow + 1, iTileCol);
             if (TileTest.getType() == clsTile.Type.WallRock) {
                 world.destroyRock(iTileRow+1, iTileCol);
@@ -486,7 +486,7 @@ private void processActionKey() {
     }
     else if (env.withinTestGoal(DrUCollRect)) {
         if (isLevelSelect) returnToMenu();
-        else if (world.getLevel() == 10) {
+        else if (world.getLevel() == clsWorld.QTY_LEVELS) {
             gameOver = true;
             gameForm.ShowEndScreen();
         }
@@ -522,16 +522,16 @@ private void processActionPickupItem(int row, int col) {
 private void processBoost() {
     int iDistX = 0, iDistY = 0;
     switch (u.getRotation()) {
-    case -90:
+    case clsEnv.ROT_N:
         iDistY = -96;
         break;
-    case 0:
+    case clsEnv.ROT_E:
         iDistX = 96;
         break;
-    case 90:
+    case clsEnv.ROT_S:
         iDistY = 96;
         break;
-    case 180:
+    case clsEnv.ROT_W:
         iDistX = -96;
         break;
     default:
@@ -599,25 +599,25 @@ private void processKeyLinger() {
     int rot = u.getRotationPrevDistinct();
 
     switch (rot) {
-    case 90:
+    case clsEnv.ROT_S:
         if (isDownKeyDown) {
             processKeyUp(Keys.Down);
             processKeyDown(Keys.Down);
         }
         return;
-    case 180:
+    case clsEnv.ROT_W:
         if (isDownKeyLeft) {
             processKeyUp(Keys.Left);
             processKeyDown(Keys.Left);
         }
         return;
-    case 0:
+    case clsEnv.ROT_E:
         if (isDownKeyRight) {
             processKeyUp(Keys.Right);
             processKeyDown(Keys.Right);
         }
         return;
-    case -90:
+    case clsEnv.ROT_N:
         if (isDownKeyUp) {
             processKeyUp(Keys.Up);
             processKeyDown(Keys.Up);
@@ -656,16 +656,16 @@ private static Keys convertRotToArrowKey(int rot) {
     Keys k;
 
     switch (rot) {
-    case 90:
+    case clsEnv.ROT_S:
         k = Keys.Down;
         break;
-    case 180:
+    case clsEnv.ROT_W:
         k = Keys.Left;
         break;
-    case 0:
+    case clsEnv.ROT_E:
         k = Keys.Right;
         break;
-    case -90:
+    case clsEnv.ROT_N:
         k = Keys.Up;
         break;
     default:
@@ -681,16 +681,16 @@ private static clsIO.MoveQueue convertRotToMoveQueue(int rot) {
     clsIO.MoveQueue q;
 
     switch (rot) {
-    case 90:
+    case clsEnv.ROT_S:
         q = clsIO.MoveQueue.MoveDown;
         break;
-    case 180:
+    case clsEnv.ROT_W:
         q = clsIO.MoveQueue.MoveLeft;
         break;
-    case 0:
+    case clsEnv.ROT_E:
         q = clsIO.MoveQueue.MoveRight;
         break;
-    case -90:
+    case clsEnv.ROT_N:
         q = clsIO.MoveQueue.MoveUp;
         break;
     default:
@@ -735,16 +735,16 @@ private void processMoveQ() {
 private void loadMoveOffScreen() {
 
     switch (u.getRotation()) {
-    case 90:
+    case clsEnv.ROT_S:
         world.goToScreenSouth();
         break;
-    case 180:
+    case clsEnv.ROT_W:
         world.goToScreenWest();
         break;
-    case 0:
+    case clsEnv.ROT_E:
         world.goToScreenEast();
         break;
-    case -90:
+    case clsEnv.ROT_N:
         world.goToScreenNorth();
         break;
     default:
@@ -794,19 +794,19 @@ private void loadJumpPad() {
 
 private void setIsDownKeyArrowRot(int rot, bool val) {
     switch (rot) {
-    case -90:
+    case clsEnv.ROT_N:
         isDownKeyUp = val;
         break;
 
-    case 0:
+    case clsEnv.ROT_E:
         isDownKeyRight = val;
         break;
 
-    case 90:
+    case clsEnv.ROT_S:
         isDownKeyDown = val;
         break;
 
-    case 180:
+    case clsEnv.ROT_W:
         isDownKeyLeft = val;
         break;
     default:
@@ -841,7 +841,7 @@ private void timerMove_Tick(object sender, EventArgs e) {
     int rot = u.getRotation();
 
     switch (rot) {
-    case 90:
+    case clsEnv.ROT_S:
         if (isDownKeyDown) {
             processKeyUp(Keys.Down);
             processKeyDown(Keys.Down);
@@ -850,7 +850,7 @@ private void timerMove_Tick(object sender, EventArgs e) {
             processKeyLinger();
         }
         break;
-    case 180:
+    case clsEnv.ROT_W:
         if (isDownKeyLeft) {
             processKeyUp(Keys.Left);
             processKeyDown(Keys.Left);
@@ -859,7 +859,7 @@ private void timerMove_Tick(object sender, EventArgs e) {
             processKeyLinger();
         }
         break;
-    case 0:
+    case clsEnv.ROT_E:
         if (isDownKeyRight) {
             processKeyUp(Keys.Right);
             processKeyDown(Keys.Right);
@@ -868,7 +868,7 @@ private void timerMove_Tick(object sender, EventArgs e) {
             processKeyLinger();
         }
         break;
-    case -90:
+    case clsEnv.ROT_N:
         if (isDownKeyUp) {
             processKeyUp(Keys.Up);
             processKeyDown(Keys.Up);

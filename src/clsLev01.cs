@@ -7,7 +7,7 @@ namespace LocksNRocks
 	{
 		public const int LEVEL = 1;
 
-		private const int START_ROTATION = -90;
+		private const int START_ROTATION = clsEnv.ROT_N;
 		private const int START_ROW = 3;
 		private const int START_COL = 5;
 
@@ -60,7 +60,7 @@ namespace LocksNRocks
 		 */
 		public override void initStartPosition(clsU u)
 		{
-			initStartPosition(u, 3, 5, START_ROTATION);
+			initStartPosition(u, START_ROW, START_COL, START_ROTATION);
 		}
 		/*
 		 * by knowing the screenCoords, load all the tiles, rocks, items, locks, etc...

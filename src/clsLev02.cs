@@ -7,7 +7,7 @@ namespace LocksNRocks
 	{
 		public const int LEVEL = 2;
 
-		private const int START_ROTATION = -90;
+		private const int START_ROTATION = clsEnv.ROT_N;
 		private const int START_ROW = 5;
 		private const int START_COL = 5;
 
@@ -69,7 +69,7 @@ namespace LocksNRocks
 		 */
 		public override void initStartPosition(clsU u)
 		{
-			initStartPosition(u, 5, 5, START_ROTATION);
+			initStartPosition(u, START_ROW, START_COL, START_ROTATION);
 		}
 		/*
 		 * by knowing the screenCoords, load all the tiles, rocks, items, locks, etc...

@@ -7,7 +7,7 @@ namespace LocksNRocks
 	{
 		public const int LEVEL = 3;
 
-		private const int START_ROTATION = -90;
+		private const int START_ROTATION = clsEnv.ROT_N;
 		private const int START_ROW = 5;
 		private const int START_COL = 5;
 
@@ -65,7 +65,7 @@ namespace LocksNRocks
 		}
 		public override void initStartPosition(clsU u)
 		{
-			initStartPosition(u, 5, 5, START_ROTATION);
+			initStartPosition(u, START_ROW, START_COL, START_ROTATION);
 		}
 		public override void loadScreen(string screenCoords)
 		{

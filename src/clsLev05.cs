@@ -7,7 +7,7 @@ namespace LocksNRocks
 	{
 		public const int LEVEL = 5;
 
-		private const int START_ROTATION = -90;
+		private const int START_ROTATION = clsEnv.ROT_N;
 		private const int START_ROW = 5;
 		private const int START_COL = 5;
 

@@ -8,7 +8,7 @@ namespace LocksNRocks {
     class clsLev08 : absLev {
 
         public const int LEVEL = 8;
-        private const int START_ROTATION = -90;
+        private const int START_ROTATION = clsEnv.ROT_N;
         private const int START_ROW = 5;
         private const int START_COL = 5;
 

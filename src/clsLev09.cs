@@ -4,7 +4,7 @@ namespace LocksNRocks {
 	class clsLev09 : absLev {
 		public const int LEVEL = 9;
 
-		private const int START_ROTATION = -90;
+		private const int START_ROTATION = clsEnv.ROT_N;
 		private const int START_ROW = 5;
 		private const int START_COL = 5;
 

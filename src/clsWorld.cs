@@ -164,13 +164,13 @@ namespace LocksNRocks {
         public void goToScreenEast() {
             screen.addX(1);
             loadScreen();
-            u.setXCenter(clsEnv.getTileXCenter(1));            
+            u.setXCenter(clsEnv.getTileXCenter(clsEnv.MIN_TILE_COL));            
         }
 
         public void goToScreenEast(int qtyScreens) {
             screen.addX(qtyScreens);
             loadScreen();
-            u.setXCenter(clsEnv.getTileXCenter(1));            
+            u.setXCenter(clsEnv.getTileXCenter(clsEnv.MIN_TILE_COL));            
         }
 
         public void goToScreenEast(int row, int col) {
@@ -188,13 +188,13 @@ namespace LocksNRocks {
         public void goToScreenNorth() {
             screen.addY(-1);
             loadScreen();
-            u.setYCenter(clsEnv.getTileYCenter(9));                        
+            u.setYCenter(clsEnv.getTileYCenter(clsEnv.MAX_TILE_ROW));                        
         }
 
         public void goToScreenNorth(int qtyScreens) {
             screen.addY(-1 * qtyScreens);
             loadScreen();
-            u.setYCenter(clsEnv.getTileYCenter(9));            
+            u.setYCenter(clsEnv.getTileYCenter(clsEnv.MAX_TILE_ROW));            
         }
 
         public void goToScreenNorth(int row, int col) {
@@ -212,13 +212,13 @@ namespace LocksNRocks {
         public void goToScreenSouth() {
             screen.addY(1);
             loadScreen();
-            u.setYCenter(clsEnv.getTileYCenter(1));            
+            u.setYCenter(clsEnv.getTileYCenter(clsEnv.MIN_TILE_ROW));            
         }
 
         public void goToScreenSouth(int qtyScreens) {
             screen.addY(qtyScreens);
             loadScreen();
-            u.setYCenter(clsEnv.getTileYCenter(1));
+            u.setYCenter(clsEnv.getTileYCenter(clsEnv.MIN_TILE_ROW));
         }
 
         public void goToScreenSouth(int row, int col) {
@@ -236,13 +236,13 @@ namespace LocksNRocks {
         public void goToScreenWest() {
             screen.addX(-1);
             loadScreen();
-            u.setXCenter(clsEnv.getTileXCenter(9));            
+            u.setXCenter(clsEnv.getTileXCenter(clsEnv.MAX_TILE_COL));            
         }
 
         public void goToScreenWest(int qtyScreens) {
             screen.addX(-1 * qtyScreens);
             loadScreen();
-            u.setXCenter(clsEnv.getTileXCenter(9));
+            u.setXCenter(clsEnv.getTileXCenter(clsEnv.MAX_TILE_COL));
         }
 
         public void goToScreenWest(int row, int col) {
