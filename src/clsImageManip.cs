@@ -37,7 +37,7 @@ namespace LocksNRocks {
         }
 
         public static float convertAlphaIntToFloat(int alphaInt) {
-            return (float)alphaInt / 255F;
+            return alphaInt / 255F;
         }
 
         /////////////////////////////////////////////////////////////////////////////
@@ -96,8 +96,7 @@ namespace LocksNRocks {
 
         public Image getRegionCrop(Rectangle rect) {
             Bitmap bmp = new Bitmap(img);
-            Bitmap result = bmp.Clone(rect, bmp.PixelFormat);
-            return result;
+            return bmp.Clone(rect, bmp.PixelFormat);
         }
 
         public Image getRegionShow(Half hf) {

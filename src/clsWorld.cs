@@ -258,19 +258,16 @@ namespace LocksNRocks {
         }
 
         public void destroyRock(int row, int col) {
-            absLev lev = getCurrentLev();
-            lev.destroyRock(screen.getCoords(), row, col);
+            getCurrentLev().destroyRock(screen.getCoords(), row, col);
         }
 
         public void pickupItem(int row, int col) {
-            absLev lev = getCurrentLev();
-            lev.pickupItem(screen.getCoords(), row, col);
+            getCurrentLev().pickupItem(screen.getCoords(), row, col);
             u.setXYCenter(u.getXYCenter());
         }
 
         public void unlockLock(int row, int col) {
-            absLev lev = getCurrentLev();
-            lev.unlockLock(screen.getCoords(), row, col);
+            getCurrentLev().unlockLock(screen.getCoords(), row, col);
         }
 
         /////////////////////////////////////////////////////////////////////////////

@@ -307,11 +307,7 @@ namespace LocksNRocks
 
         private string GetGameControls()
         {
-            string strGameControls = "";
-
-            strGameControls += "The game controls are simple: use the arrow keys to move around, hold ctrl to run, and press spacebar to perform an action. An info message appears when a valid action can be performed, such as picking up an item.\n";
-
-            return strGameControls;
+            return "The game controls are simple: use the arrow keys to move around, hold ctrl to run, and press spacebar to perform an action. An info message appears when a valid action can be performed, such as picking up an item.\n";
         }
 
         private void ProcessKeyDown(Keys key)
@@ -543,23 +539,17 @@ namespace LocksNRocks
 
         private string getDebugMainMenu()
         {
-            string strDebugInfo = "";
-
-            strDebugInfo += "\n\n" + "Main Menu:\n" +
+            return "\n\n" + "Main Menu:\n" +
             "pnlMainMenu0 = " + "{" + this.pnlMainMenu0.Location + ", " + this.pnlMainMenu0.Size + "}" + "\n" +
             "pnlMainMenu1 = " + "{" + this.pnlMainMenu1.Location + ", " + this.pnlMainMenu1.Size + "}" + "\n" +
             "pnlMainMenu2 = " + "{" + this.pnlMainMenu2.Location + ", " + this.pnlMainMenu2.Size + "}" + "\n" +
             "pnlMainMenu3 = " + "{" + this.pnlMainMenu3.Location + ", " + this.pnlMainMenu3.Size + "}" + "\n" +
             "pnlMainMenu4 = " + "{" + this.pnlMainMenu4.Location + ", " + this.pnlMainMenu4.Size + "}";
-
-            return strDebugInfo;
         }
 
         private string getDebugLevelSelect()
         {
-            string strDebugInfo = "";
-
-            strDebugInfo += "\n\n" + "Level Select:\n" +
+            return "\n\n" + "Level Select:\n" +
             "pnlLevelSelect0 = " + "{" + this.pnlLevelSelect0.Location + ", " + this.pnlLevelSelect0.Size + "}" + "\n" +
             "pnlLevelSelect1 = " + "{" + this.pnlLevelSelect1.Location + ", " + this.pnlLevelSelect1.Size + "}" + "\n" +
             "pnlLevelSelect2 = " + "{" + this.pnlLevelSelect2.Location + ", " + this.pnlLevelSelect2.Size + "}" + "\n" +
@@ -571,34 +561,24 @@ namespace LocksNRocks
             "pnlLevelSelect8 = " + "{" + this.pnlLevelSelect8.Location + ", " + this.pnlLevelSelect8.Size + "}" + "\n" +
             "pnlLevelSelect9 = " + "{" + this.pnlLevelSelect9.Location + ", " + this.pnlLevelSelect9.Size + "}" + "\n" +
             "pnlLevelSelect10 = " + "{" + this.pnlLevelSelect10.Location + ", " + this.pnlLevelSelect10.Size + "}";
-
-            return strDebugInfo;
         }
 
         private string getDebugControls()
         {
-            string strDebugInfo = "";
-
-            strDebugInfo += "\n\n" + "Controls:\n" +
+            return "\n\n" + "Controls:\n" +
             "pnlControls0 = " + "{" + this.pnlControls0.Location + ", " + this.pnlControls0.Size + "}" + "\n" +
             "lblGameControls = " + "{" + this.lblGameControls.Location + ", " + this.lblGameControls.Size + "}" + "\n" +
             "pnlControlsSummary = " + "{" + this.pnlControlsSummary.Location + ", " + this.pnlControlsSummary.Size + "}";
-
-            return strDebugInfo;
         }
 
         private string getDebugAbout()
         {
-            string strDebugInfo = "";
-
-            strDebugInfo += "\n\n" + "About:\n" +
+            return "\n\n" + "About:\n" +
             "pnlAbout0 = " + "{" + this.pnlAbout0.Location + ", " + this.pnlAbout0.Size + "}" + "\n" +
             "picIcon = " + "{" + this.picIcon.Location + ", " + this.picIcon.Size + "}" + "\n" +
             "lblProjTitle = " + "{" + this.lblProjTitle.Location + ", " + this.lblProjTitle.Size + "}" + "\n" +
             "lblVersion = " + "{" + this.lblVersion.Location + ", " + this.lblVersion.Size + "}" + "\n" +
             "lblAbout = " + "{" + this.lblAbout.Location + ", " + this.lblAbout.Size + "}";
-
-            return strDebugInfo;
         }
 
         private void frmMenu_Load(object sender, EventArgs e)
