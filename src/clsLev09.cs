@@ -53,28 +53,28 @@ namespace LocksNRocks {
 		private clsItem[] itemW01 = new clsItem[QTY_ITEMS_W01];
 
 		public clsLev09(clsEnv env) : base(env) {
-			this.lockN01E02[0] = new clsLock(new clsScreen(9, 2, -1), 8, 8);
-			this.lockN01W01[0] = new clsLock(new clsScreen(9, -1, -1), 5, 8);
-			this.lockN01W01[1] = new clsLock(new clsScreen(9, -1, -1), 8, 5);
-			this.rockN01[0] = new clsRock(new clsScreen(9, 0, -1), 5, 3);
-			this.rockS01E02[0] = new clsRock(new clsScreen(9, 2, 1), 2, 5);
-			this.rockW01[0] = new clsRock(new clsScreen(9, -1, 0), 2, 5);
-			this.rockW01[1] = new clsRock(new clsScreen(9, -1, 0), 5, 2);
-			this.rockW01[2] = new clsRock(new clsScreen(9, -1, 0), 5, 6);
-			this.rockW01[3] = new clsRock(new clsScreen(9, -1, 0), 6, 2);
-			this.rockW01[4] = new clsRock(new clsScreen(9, -1, 0), 6, 3);
-			this.rockW01[5] = new clsRock(new clsScreen(9, -1, 0), 6, 5);
-			this.rockW01[6] = new clsRock(new clsScreen(9, -1, 0), 7, 2);
-			this.itemE02[0] = new clsItem(new clsScreen(9, 2, 0), 2, 3, clsTile.Type.ItemBomb);
-			this.itemN01[0] = new clsItem(new clsScreen(9, 0, -1), 4, 4, clsTile.Type.ItemBomb);
-			this.itemN01[1] = new clsItem(new clsScreen(9, 0, -1), 6, 4, clsTile.Type.ItemBomb);
-			this.itemN01E01[0] = new clsItem(new clsScreen(9, 1, -1), 5, 5, clsTile.Type.ItemKey);
-			this.itemN01E02[0] = new clsItem(new clsScreen(9, 2, -1), 4, 6, clsTile.Type.ItemBomb);
-			this.itemN01E02[1] = new clsItem(new clsScreen(9, 2, -1), 6, 6, clsTile.Type.ItemBomb);
-			this.itemN01W01[0] = new clsItem(new clsScreen(9, -1, -1), 5, 5, clsTile.Type.ItemKey);
-			this.itemS01E02[0] = new clsItem(new clsScreen(9, 2, 1), 7, 2, clsTile.Type.ItemKey);
-			this.itemS02E02[0] = new clsItem(new clsScreen(9, 2, 2), 2, 2, clsTile.Type.ItemBomb);
-			this.itemW01[0] = new clsItem(new clsScreen(9, -1, 0), 8, 4, clsTile.Type.ItemBomb);
+			this.lockN01E02[0] = new clsLock(new clsScreen(LEVEL, 2, -1), 8, 8);
+			this.lockN01W01[0] = new clsLock(new clsScreen(LEVEL, -1, -1), 5, 8);
+			this.lockN01W01[1] = new clsLock(new clsScreen(LEVEL, -1, -1), 8, 5);
+			this.rockN01[0] = new clsRock(new clsScreen(LEVEL, 0, -1), 5, 3);
+			this.rockS01E02[0] = new clsRock(new clsScreen(LEVEL, 2, 1), 2, 5);
+			this.rockW01[0] = new clsRock(new clsScreen(LEVEL, -1, 0), 2, 5);
+			this.rockW01[1] = new clsRock(new clsScreen(LEVEL, -1, 0), 5, 2);
+			this.rockW01[2] = new clsRock(new clsScreen(LEVEL, -1, 0), 5, 6);
+			this.rockW01[3] = new clsRock(new clsScreen(LEVEL, -1, 0), 6, 2);
+			this.rockW01[4] = new clsRock(new clsScreen(LEVEL, -1, 0), 6, 3);
+			this.rockW01[5] = new clsRock(new clsScreen(LEVEL, -1, 0), 6, 5);
+			this.rockW01[6] = new clsRock(new clsScreen(LEVEL, -1, 0), 7, 2);
+			this.itemE02[0] = new clsItem(new clsScreen(LEVEL, 2, 0), 2, 3, clsTile.Type.ItemBomb);
+			this.itemN01[0] = new clsItem(new clsScreen(LEVEL, 0, -1), 4, 4, clsTile.Type.ItemBomb);
+			this.itemN01[1] = new clsItem(new clsScreen(LEVEL, 0, -1), 6, 4, clsTile.Type.ItemBomb);
+			this.itemN01E01[0] = new clsItem(new clsScreen(LEVEL, 1, -1), 5, 5, clsTile.Type.ItemKey);
+			this.itemN01E02[0] = new clsItem(new clsScreen(LEVEL, 2, -1), 4, 6, clsTile.Type.ItemBomb);
+			this.itemN01E02[1] = new clsItem(new clsScreen(LEVEL, 2, -1), 6, 6, clsTile.Type.ItemBomb);
+			this.itemN01W01[0] = new clsItem(new clsScreen(LEVEL, -1, -1), 5, 5, clsTile.Type.ItemKey);
+			this.itemS01E02[0] = new clsItem(new clsScreen(LEVEL, 2, 1), 7, 2, clsTile.Type.ItemKey);
+			this.itemS02E02[0] = new clsItem(new clsScreen(LEVEL, 2, 2), 2, 2, clsTile.Type.ItemBomb);
+			this.itemW01[0] = new clsItem(new clsScreen(LEVEL, -1, 0), 8, 4, clsTile.Type.ItemBomb);
 		}
 
 		public override int getStartCol() {
@@ -92,13 +92,13 @@ namespace LocksNRocks {
 		public override void destroyRock(string screenCoords, int row, int col) {
 			switch (screenCoords) {
 				case "N01":
-					this.destroyRock(this.rockN01, 1, row, col);
+					this.destroyRock(this.rockN01, QTY_ROCKS_N01, row, col);
 					break;
 				case "S01E02":
-					this.destroyRock(this.rockS01E02, 1, row, col);
+					this.destroyRock(this.rockS01E02, QTY_ROCKS_S01E02, row, col);
 					break;
 				case "W01":
-					this.destroyRock(this.rockW01, 7, row, col);
+					this.destroyRock(this.rockW01, QTY_ROCKS_W01, row, col);
 					break;
 				default:
 					clsError.unexpectedEvent("Unknown screenCoords=\"" + screenCoords + "\"", "clsLev09", "public void destroyRock(string screenCoords, int row, int col)");
@@ -169,28 +169,28 @@ namespace LocksNRocks {
 		public override void pickupItem(string screenCoords, int row, int col) {
 			switch (screenCoords) {
 				case "E02":
-					this.pickupItem(this.itemE02, 1, row, col);
+					this.pickupItem(this.itemE02, QTY_ITEMS_E02, row, col);
 					break;
 				case "N01":
 					this.pickupItem(this.itemN01, QTY_ITEMS_N01, row, col);
 					break;
 				case "N01E01":
-					this.pickupItem(this.itemN01E01, 1, row, col);
+					this.pickupItem(this.itemN01E01, QTY_ITEMS_N01E01, row, col);
 					break;
 				case "N01E02":
 					this.pickupItem(this.itemN01E02, QTY_ITEMS_N01E02, row, col);
 					break;
 				case "N01W01":
-					this.pickupItem(this.itemN01W01, 1, row, col);
+					this.pickupItem(this.itemN01W01, QTY_ITEMS_N01W01, row, col);
 					break;
 				case "S01E02":
-					this.pickupItem(this.itemS01E02, 1, row, col);
+					this.pickupItem(this.itemS01E02, QTY_ITEMS_S01E02, row, col);
 					break;
 				case "S02E02":
-					this.pickupItem(this.itemS02E02, 1, row, col);
+					this.pickupItem(this.itemS02E02, QTY_ITEMS_S02E02, row, col);
 					break;
 				case "W01":
-					this.pickupItem(this.itemW01, 1, row, col);
+					this.pickupItem(this.itemW01, QTY_ITEMS_W01, row, col);
 					break;
 				default:
 					clsError.unexpectedEvent("Unknown screenCoords=\"" + screenCoords + "\"", "clsLev09", "public void pickupItem(string screenCoords, int row, int col)");
@@ -302,7 +302,7 @@ namespace LocksNRocks {
 			this.setTileRowExceptSingle(8, 5, clsTile.Type.WallFull, this.imgBlockBlack);
 			this.setTileRowExceptSingle(9, 5, clsTile.Type.WallFull, this.imgBlockBlack);
 			this.setLockTiles(this.lockN01W01, QTY_LOCKS_N01W01);
-			this.setItemTiles(this.itemN01W01, 1);
+			this.setItemTiles(this.itemN01W01, QTY_ITEMS_N01W01);
 		}
 
 		private void loadScreenS01() {
@@ -410,7 +410,7 @@ namespace LocksNRocks {
 			this.setTile(5, 8, clsTile.Type.BoostN, this.imgBoostN);
 			this.setTilePairInRow(8, 2, 5, clsTile.Type.BoostE, this.imgBoostE);
 			this.setTile(8, 8, clsTile.Type.BoostN, this.imgBoostN);
-			this.setItemTiles(this.itemS02E02, 1);
+			this.setItemTiles(this.itemS02E02, QTY_ITEMS_S02E02);
 		}
 
 		private void loadScreenS02W01() {
@@ -437,7 +437,7 @@ namespace LocksNRocks {
 			this.setTileTripleInRow(8, 1, 3, 9, clsTile.Type.WallFull, this.imgBlockBlack);
 			this.setTileRowExceptSingle(9, 2, clsTile.Type.WallFull, this.imgBlockBlack);
 			this.setRockTiles(this.rockW01, QTY_ROCKS_W01);
-			this.setItemTiles(this.itemW01, 1);
+			this.setItemTiles(this.itemW01, QTY_ITEMS_W01);
 		}
 	}
 }
