@@ -143,6 +143,7 @@ namespace WindowsControlLibrary1
             lblPG.Width = widthCurrent;
             lblPG.Height = lblBG.Height - 2 * BORDER_SIZE;
             widthMax = lblBG.Width - 2 * BORDER_SIZE;
+            setProgress(progressPct);
         }
 
         //

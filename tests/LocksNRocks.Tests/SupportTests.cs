@@ -24,6 +24,15 @@ namespace LocksNRocks.Tests
         }
 
         [Fact]
+        public void ProgressBarFillsItsPercentOfTheNewWidthAfterAResize()
+        {
+            WindowsControlLibrary1.MyProgressBar bar = new WindowsControlLibrary1.MyProgressBar();
+            bar.setProgress(50);
+            bar.Size = new Size(120, 22);
+            Assert.Equal((120 - 4) / 2, bar.Controls["lblPG"].Width);
+        }
+
+        [Fact]
         public void SettingsAbsentGiveTheDefaults()
         {
             using (new Game(new System.Collections.Generic.Dictionary<string, string> { { "StartLevel", "x" } }))
