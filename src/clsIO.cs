@@ -421,9 +421,6 @@ private void processActionKey() {
     if (env.withinTestTileItems(DrUCollRect)) {
         processActionPickupItem(iTileRow, iTileCol);
     }
-    else if (env.withinTestJumpPads(DrUCollRect)) {
-        timerLoadJumpPad.Enabled = true;
-    }
     else if ((u.getQtyKeys() > 0) && env.withinRangeTestWallLocks(DrUCollRect, iURot)) {
         u.consumeKey();
         int iRUnlock = 0, iCUnlock = 0;
@@ -483,6 +480,9 @@ private void processActionKey() {
             }
         }
         updateBombs();
+    }
+    else if (env.withinTestJumpPads(DrUCollRect)) {
+        timerLoadJumpPad.Enabled = true;
     }
     else if (env.withinTestGoal(DrUCollRect)) {
         if (isLevelSelect) returnToMenu();

@@ -36,6 +36,7 @@ namespace LocksNRocks.Tests
                 Assert.Equal("Keys: 1", Game.text(g.game, "lblItmKeys"));
                 Assert.Equal(clsTile.Type.Basic, g.env.getTile(2, 5).getType());
                 g.play("D D");
+                g.env.getTile(4, 5).set(clsTile.Type.JumpPadS, stcImages.getImage("images/tiles/jpS.png"));
                 Assert.Equal("Press SPACEBAR to use the Key.", g.io.getInfo());
                 g.play("A");
                 Assert.Equal("Keys: 0", Game.text(g.game, "lblItmKeys"));
