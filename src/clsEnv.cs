@@ -286,6 +286,7 @@ namespace LocksNRocks
                 gBG.DrawImage(img, rect);
             }
             
+            gBG.Dispose();
             return bmpBG;
         }
         public Panel getPanel()

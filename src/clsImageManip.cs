@@ -62,6 +62,8 @@ namespace LocksNRocks {
                     0, 0, result.Width, result.Height,
                     GraphicsUnit.Pixel,
                     imgAttributes);
+            g.Dispose();
+            imgAttributes.Dispose();
             return result;
         }
 
@@ -83,6 +85,7 @@ namespace LocksNRocks {
             Bitmap canvas = new Bitmap(canvasSize.Width, canvasSize.Height);
             Graphics g = Graphics.FromImage(canvas);
             g.DrawImage(img, pt);
+            g.Dispose();
             return canvas;
         }
 
@@ -96,7 +99,9 @@ namespace LocksNRocks {
 
         public Image getRegionCrop(Rectangle rect) {
             Bitmap bmp = new Bitmap(img);
-            return bmp.Clone(rect, bmp.PixelFormat);
+            Image crop = bmp.Clone(rect, bmp.PixelFormat);
+            bmp.Dispose();
+            return crop;
         }
 
         public Image getRegionShow(Half hf) {
@@ -112,7 +117,10 @@ namespace LocksNRocks {
             Bitmap canvas = new Bitmap(img.Width, img.Height);
             Graphics g = Graphics.FromImage(canvas);
             Point pt = getPointHalf(img.Width, img.Height, destination);
-            g.DrawImage(getRegionCrop(source), pt);
+            Image crop = getRegionCrop(source);
+            g.DrawImage(crop, pt);
+            crop.Dispose();
+            g.Dispose();
             return canvas;
         }
 
@@ -124,7 +132,10 @@ namespace LocksNRocks {
             Bitmap canvas = new Bitmap(img.Width, img.Height);
             Graphics g = Graphics.FromImage(canvas);
             Point pt = getPointQuarter(img.Width, img.Height, destination);
-            g.DrawImage(getRegionCrop(source), pt);
+            Image crop = getRegionCrop(source);
+            g.DrawImage(crop, pt);
+            crop.Dispose();
+            g.Dispose();
             return canvas;
         }
 

@@ -97,7 +97,9 @@ namespace LocksNRocks
         {
             xyCenter.set(xy);
             clsXY.setComponentCenter(pic, xyCenter);
+            Image bgOld = pic.BackgroundImage;
             pic.BackgroundImage = env.getBGImage(xyCenter, WIDTH, HEIGHT);
+            if (bgOld != null) bgOld.Dispose();
         }
         public void setXYCenter(clsXY xy, int _rotation)
         {
